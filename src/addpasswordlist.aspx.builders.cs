@@ -58,6 +58,7 @@ namespace ASP
         private DropDownList FieldType(string id)
         {
             DropDownList list = Make(new DropDownList(), id);
+            list.AutoPostBack = true;
             list.Items.Add("Text");
             list.Items.Add("Password");
             list.Items.Add("Select List");
@@ -91,6 +92,12 @@ namespace ASP
         private static LiteralControl Cell()
         {
             return new LiteralControl("</td><td>");
+        }
+
+        // Between the settings sections of one custom field, which share a cell.
+        private static LiteralControl Gap()
+        {
+            return new LiteralControl("\n");
         }
 
         private static LiteralControl Row()
@@ -172,9 +179,9 @@ namespace ASP
         private DropDownList __BuildControlGenField1FieldType() { return FieldType("GenField1FieldType"); }
         private LiteralControl __BuildControl__control437() { return Cell(); }
         private Panel __BuildControlPasswordField1Settings() { return PasswordSettings("PasswordField1Settings"); }
-        private LiteralControl __BuildControl__control447() { return Cell(); }
+        private LiteralControl __BuildControl__control447() { return Gap(); }
         private Panel __BuildControlSelectField1Settings() { return ChoiceSettings("SelectField1Settings"); }
-        private LiteralControl __BuildControl__control450() { return Cell(); }
+        private LiteralControl __BuildControl__control450() { return Gap(); }
         private Panel __BuildControlRadioField1Settings() { return ChoiceSettings("RadioField1Settings"); }
         private LiteralControl __BuildControl__control453() { return Row(); }
         private CheckBox __BuildControlGenericField2CheckBox() { return Box("GenericField2CheckBox", "Generic Field 2"); }
@@ -192,9 +199,9 @@ namespace ASP
         private DropDownList __BuildControlGenField2FieldType() { return FieldType("GenField2FieldType"); }
         private LiteralControl __BuildControl__control468() { return Cell(); }
         private Panel __BuildControlPasswordField2Settings() { return PasswordSettings("PasswordField2Settings"); }
-        private LiteralControl __BuildControl__control478() { return Cell(); }
+        private LiteralControl __BuildControl__control478() { return Gap(); }
         private Panel __BuildControlSelectField2Settings() { return ChoiceSettings("SelectField2Settings"); }
-        private LiteralControl __BuildControl__control481() { return Cell(); }
+        private LiteralControl __BuildControl__control481() { return Gap(); }
         private Panel __BuildControlRadioField2Settings() { return ChoiceSettings("RadioField2Settings"); }
         private LiteralControl __BuildControl__control484() { return Row(); }
         private CheckBox __BuildControlGenericField3CheckBox() { return Box("GenericField3CheckBox", "Generic Field 3"); }
@@ -212,9 +219,9 @@ namespace ASP
         private DropDownList __BuildControlGenField3FieldType() { return FieldType("GenField3FieldType"); }
         private LiteralControl __BuildControl__control499() { return Cell(); }
         private Panel __BuildControlPasswordField3Settings() { return PasswordSettings("PasswordField3Settings"); }
-        private LiteralControl __BuildControl__control509() { return Cell(); }
+        private LiteralControl __BuildControl__control509() { return Gap(); }
         private Panel __BuildControlSelectField3Settings() { return ChoiceSettings("SelectField3Settings"); }
-        private LiteralControl __BuildControl__control512() { return Cell(); }
+        private LiteralControl __BuildControl__control512() { return Gap(); }
         private Panel __BuildControlRadioField3Settings() { return ChoiceSettings("RadioField3Settings"); }
         private LiteralControl __BuildControl__control515() { return Row(); }
         private CheckBox __BuildControlGenericField4CheckBox() { return Box("GenericField4CheckBox", "Generic Field 4"); }
@@ -232,9 +239,9 @@ namespace ASP
         private DropDownList __BuildControlGenField4FieldType() { return FieldType("GenField4FieldType"); }
         private LiteralControl __BuildControl__control530() { return Cell(); }
         private Panel __BuildControlPasswordField4Settings() { return PasswordSettings("PasswordField4Settings"); }
-        private LiteralControl __BuildControl__control540() { return Cell(); }
+        private LiteralControl __BuildControl__control540() { return Gap(); }
         private Panel __BuildControlSelectField4Settings() { return ChoiceSettings("SelectField4Settings"); }
-        private LiteralControl __BuildControl__control543() { return Cell(); }
+        private LiteralControl __BuildControl__control543() { return Gap(); }
         private Panel __BuildControlRadioField4Settings() { return ChoiceSettings("RadioField4Settings"); }
         private LiteralControl __BuildControl__control546() { return Row(); }
         private CheckBox __BuildControlGenericField5CheckBox() { return Box("GenericField5CheckBox", "Generic Field 5"); }
@@ -252,9 +259,9 @@ namespace ASP
         private DropDownList __BuildControlGenField5FieldType() { return FieldType("GenField5FieldType"); }
         private LiteralControl __BuildControl__control561() { return Cell(); }
         private Panel __BuildControlPasswordField5Settings() { return PasswordSettings("PasswordField5Settings"); }
-        private LiteralControl __BuildControl__control571() { return Cell(); }
+        private LiteralControl __BuildControl__control571() { return Gap(); }
         private Panel __BuildControlSelectField5Settings() { return ChoiceSettings("SelectField5Settings"); }
-        private LiteralControl __BuildControl__control574() { return Cell(); }
+        private LiteralControl __BuildControl__control574() { return Gap(); }
         private Panel __BuildControlRadioField5Settings() { return ChoiceSettings("RadioField5Settings"); }
         private LiteralControl __BuildControl__control577() { return Row(); }
         private CheckBox __BuildControlGenericField6CheckBox() { return Box("GenericField6CheckBox", "Generic Field 6"); }
@@ -272,9 +279,9 @@ namespace ASP
         private DropDownList __BuildControlGenField6FieldType() { return FieldType("GenField6FieldType"); }
         private LiteralControl __BuildControl__control592() { return Cell(); }
         private Panel __BuildControlPasswordField6Settings() { return PasswordSettings("PasswordField6Settings"); }
-        private LiteralControl __BuildControl__control602() { return Cell(); }
+        private LiteralControl __BuildControl__control602() { return Gap(); }
         private Panel __BuildControlSelectField6Settings() { return ChoiceSettings("SelectField6Settings"); }
-        private LiteralControl __BuildControl__control605() { return Cell(); }
+        private LiteralControl __BuildControl__control605() { return Gap(); }
         private Panel __BuildControlRadioField6Settings() { return ChoiceSettings("RadioField6Settings"); }
         private LiteralControl __BuildControl__control608() { return Row(); }
         private CheckBox __BuildControlGenericField7CheckBox() { return Box("GenericField7CheckBox", "Generic Field 7"); }
@@ -292,9 +299,9 @@ namespace ASP
         private DropDownList __BuildControlGenField7FieldType() { return FieldType("GenField7FieldType"); }
         private LiteralControl __BuildControl__control623() { return Cell(); }
         private Panel __BuildControlPasswordField7Settings() { return PasswordSettings("PasswordField7Settings"); }
-        private LiteralControl __BuildControl__control633() { return Cell(); }
+        private LiteralControl __BuildControl__control633() { return Gap(); }
         private Panel __BuildControlSelectField7Settings() { return ChoiceSettings("SelectField7Settings"); }
-        private LiteralControl __BuildControl__control636() { return Cell(); }
+        private LiteralControl __BuildControl__control636() { return Gap(); }
         private Panel __BuildControlRadioField7Settings() { return ChoiceSettings("RadioField7Settings"); }
         private LiteralControl __BuildControl__control639() { return Row(); }
         private CheckBox __BuildControlGenericField8CheckBox() { return Box("GenericField8CheckBox", "Generic Field 8"); }
@@ -312,9 +319,9 @@ namespace ASP
         private DropDownList __BuildControlGenField8FieldType() { return FieldType("GenField8FieldType"); }
         private LiteralControl __BuildControl__control654() { return Cell(); }
         private Panel __BuildControlPasswordField8Settings() { return PasswordSettings("PasswordField8Settings"); }
-        private LiteralControl __BuildControl__control664() { return Cell(); }
+        private LiteralControl __BuildControl__control664() { return Gap(); }
         private Panel __BuildControlSelectField8Settings() { return ChoiceSettings("SelectField8Settings"); }
-        private LiteralControl __BuildControl__control667() { return Cell(); }
+        private LiteralControl __BuildControl__control667() { return Gap(); }
         private Panel __BuildControlRadioField8Settings() { return ChoiceSettings("RadioField8Settings"); }
         private LiteralControl __BuildControl__control670() { return Row(); }
         private CheckBox __BuildControlGenericField9CheckBox() { return Box("GenericField9CheckBox", "Generic Field 9"); }
@@ -332,9 +339,9 @@ namespace ASP
         private DropDownList __BuildControlGenField9FieldType() { return FieldType("GenField9FieldType"); }
         private LiteralControl __BuildControl__control685() { return Cell(); }
         private Panel __BuildControlPasswordField9Settings() { return PasswordSettings("PasswordField9Settings"); }
-        private LiteralControl __BuildControl__control695() { return Cell(); }
+        private LiteralControl __BuildControl__control695() { return Gap(); }
         private Panel __BuildControlSelectField9Settings() { return ChoiceSettings("SelectField9Settings"); }
-        private LiteralControl __BuildControl__control698() { return Cell(); }
+        private LiteralControl __BuildControl__control698() { return Gap(); }
         private Panel __BuildControlRadioField9Settings() { return ChoiceSettings("RadioField9Settings"); }
         private LiteralControl __BuildControl__control701() { return Row(); }
         private CheckBox __BuildControlGenericField10CheckBox() { return Box("GenericField10CheckBox", "Generic Field 10"); }
@@ -352,9 +359,9 @@ namespace ASP
         private DropDownList __BuildControlGenField10FieldType() { return FieldType("GenField10FieldType"); }
         private LiteralControl __BuildControl__control716() { return Cell(); }
         private Panel __BuildControlPasswordField10Settings() { return PasswordSettings("PasswordField10Settings"); }
-        private LiteralControl __BuildControl__control726() { return Cell(); }
+        private LiteralControl __BuildControl__control726() { return Gap(); }
         private Panel __BuildControlSelectField10Settings() { return ChoiceSettings("SelectField10Settings"); }
-        private LiteralControl __BuildControl__control729() { return Cell(); }
+        private LiteralControl __BuildControl__control729() { return Gap(); }
         private Panel __BuildControlRadioField10Settings() { return ChoiceSettings("RadioField10Settings"); }
         private LiteralControl __BuildControl__control732() { return new LiteralControl("</td></tr>\n</table>"); }
     }

@@ -1,4 +1,6 @@
+using System;
 using System.Web.UI;
+using System.Web.UI.WebControls;
 using Telerik.Web.UI;
 
 /// <summary>
@@ -7,4 +9,17 @@ using Telerik.Web.UI;
 public class passwords_Shared_addpasswordlist : Page
 {
     protected RadPageView CustomizeFieldsPage;
+
+    // Each custom field shows only the settings section of the type chosen for it.
+    protected override void OnPreRender(EventArgs e)
+    {
+        base.OnPreRender(e);
+        for (int n = 1; n <= 10; n++)
+        {
+            string type = ((DropDownList)CustomizeFieldsPage.FindControl("GenField" + n + "FieldType")).SelectedValue;
+            CustomizeFieldsPage.FindControl("PasswordField" + n + "Settings").Visible = type == "Password";
+            CustomizeFieldsPage.FindControl("SelectField" + n + "Settings").Visible = type == "Select List";
+            CustomizeFieldsPage.FindControl("RadioField" + n + "Settings").Visible = type == "Radio Buttons";
+        }
+    }
 }

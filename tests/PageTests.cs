@@ -29,7 +29,8 @@ public class PageTests
         string page = await Client.GetStringAsync(Url);
         Assert.Equal(129, Named.Length);
         int at = page.IndexOf("<div id=\"CustomizeFieldsPage\">");
-        foreach (string id in Named)
+        // A settings section shows only once its field's type picks it.
+        foreach (string id in Named.Where(id => !id.EndsWith("Settings")))
         {
             at = page.IndexOf($"id=\"{id}\"", Math.Max(at, 0));
             Assert.True(at >= 0, id + " is missing or out of order");
@@ -45,5 +46,14 @@ public class PageTests
         Assert.DoesNotMatch("id=\"UserNameCheckBox\"[^>]*checked", page);
         Assert.Matches("value=\"PIN\"[^>]*id=\"GenericField2Textbox\"", page);
         Assert.Contains("selected=\"selected\" value=\"Radio Buttons\"", Regex.Match(page, "id=\"GenField4FieldType\">.*?</select>", RegexOptions.Singleline).Value);
+    }
+
+    [Fact]
+    public async Task FieldTypeShowsOnlyItsSettings()
+    {
+        Assert.DoesNotMatch("id=\"\\w+Settings\"", await Client.GetStringAsync(Url));
+        string page = await PostBack(new() { ["GenField1FieldType"] = "Text", ["GenField2FieldType"] = "Password", ["GenField5FieldType"] = "Select List", ["GenField10FieldType"] = "Radio Buttons" });
+        string[] shown = Regex.Matches(page, "id=\"(\\w+Settings)\"").Select(m => m.Groups[1].Value).ToArray();
+        Assert.Equal(new[] { "PasswordField2Settings", "SelectField5Settings", "RadioField10Settings" }, shown);
     }
 }
