@@ -28,11 +28,11 @@ public class PageTests
     {
         string page = await Client.GetStringAsync(Url);
         Assert.Equal(129, Named.Length);
-        int at = page.IndexOf("<div id=\"CustomizeFieldsPage\">");
+        int at = 0;
         // A settings section shows only once its field's type picks it.
-        foreach (string id in Named.Where(id => !id.EndsWith("Settings")))
+        foreach (string id in Named.Where(id => !id.EndsWith("Settings")).Prepend("CustomizeFieldsPage"))
         {
-            at = page.IndexOf($"id=\"{id}\"", Math.Max(at, 0));
+            at = page.IndexOf($"id=\"{id}\"", at);
             Assert.True(at >= 0, id + " is missing or out of order");
         }
     }
